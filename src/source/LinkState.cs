@@ -1,4 +1,4 @@
 namespace RemControl.Client;
 
-/// <summary>Состояние ссылки клиента до сервера.</summary>
+/// <summary>Состояние связи клиента с сервером.</summary>
 public enum LinkState { Connecting, Online, Reconnecting, Stopped }
